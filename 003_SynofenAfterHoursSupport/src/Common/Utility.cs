@@ -9,8 +9,8 @@ namespace Synofen.AfterHours.Support.Common
 {
     public class Utility
     {
-        private static string EncKey = "<BASE64_ENCRYPTION_KEY>";
-        private static string EncIV = "<BASE64_ENCRYPTION_IV>";
+        private static string EncKey = System.Configuration.ConfigurationManager.AppSettings["EncKey"];
+        private static string EncIV = System.Configuration.ConfigurationManager.AppSettings["EncIV"];
         public static string Encrypt(string plainText)
         {
             plainText = plainText + "|" + DateTime.UtcNow.ToString("yyyy-MM-ddTHH\\:mm\\:ssZ");

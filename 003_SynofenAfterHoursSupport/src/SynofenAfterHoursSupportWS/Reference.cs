@@ -31,4 +31,81 @@ namespace Synofen.AfterHours.Support.SynofenAfterHoursSupportWS {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     public delegate void HasPnrBeenLoggedInLast24HoursCompletedEventHandler(object sender, HasPnrBeenLoggedInLast24HoursCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class IsSONPartOfAnotherGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal IsSONPartOfAnotherGroupCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetReferenceNoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal GetReferenceNoCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTravelGroupAHSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal GetTravelGroupAHSCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetTravelGroupIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal GetTravelGroupIDCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class LoginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal LoginCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PollAfterHoursSupportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal PollAfterHoursSupportCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class HasPnrBeenLoggedInLast24HoursCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        internal HasPnrBeenLoggedInLast24HoursCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
 }
