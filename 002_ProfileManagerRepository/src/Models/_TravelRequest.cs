@@ -6,7 +6,7 @@ namespace ProfileManager.Repository.Models
     /// Header row of a travel request. The per-type segment counts sit on this row, next to the
     /// reference parts.
     /// </summary>
-    public class _TravelRequest
+    public class TravelRequest
     {
         public long TravelRequestID { get; set; }
         public string TravelRequestReferencePrefix { get; set; }

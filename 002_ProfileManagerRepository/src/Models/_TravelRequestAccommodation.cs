@@ -6,7 +6,7 @@ namespace ProfileManager.Repository.Models
     /// Accommodation segment of a travel request. Everything except the two IDs is nullable, so a
     /// row can exist before its dates, counts or hotel are known.
     /// </summary>
-    public class _TravelRequestAccommodation
+    public class TravelRequestHotel
     {
         public long TravelRequestAccommodationID { get; set; }
         /// <summary>
