@@ -38,7 +38,11 @@ namespace BackEnd.Tests
             Assert.StartsWith("Listening", service.StandardOutput.ReadLine());
         }
 
-        public void Dispose() => service.Kill();
+        public void Dispose()
+        {
+            service.Kill();
+            Directory.Delete(root, true);
+        }
 
         string Ini => Path.Combine(root, "home/.config/Synofen/Synofen.AfterHours.Support.ini");
         string[] Logged => File.Exists(logFile) ? File.ReadAllLines(logFile) : new string[0];

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
-    public class QuickCommandTriggerTests
+    public class QuickCommandTriggerTests : System.IDisposable
     {
         const string Exe = "Synofen.AfterHours.Support.QuickCommandTrigger.exe";
         static readonly string Stub = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/win32console"));
@@ -13,6 +13,8 @@ namespace BackEnd.Tests
 
         readonly string root = ChildProcess.TempFolder();
         string Home => Path.Combine(root, "home");
+
+        public void Dispose() => Directory.Delete(root, true);
         string TriggerFile => Path.Combine(Home, "QuickCommandTriggers.xml");
 
         /// <summary>Smartpoint as installed here: its version in the registry, its user.config and its trigger file.</summary>

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace ProfileManager.Repository.Models
 {
     /// <summary>
-    /// Branch account record of a customer: the company details and the numbered BAR lines.
+    /// Business account record (BAR) of a customer: the company details and the numbered BAR lines.
     /// </summary>
     public class BAR
     {
