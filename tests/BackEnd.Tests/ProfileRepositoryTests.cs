@@ -36,7 +36,7 @@ namespace BackEnd.Tests
                 var edmx = new StringWriter();
                 using (XmlWriter writer = XmlWriter.Create(edmx)) EdmxWriter.WriteEdmx(context, writer);
                 XNamespace csdl = "http://schemas.microsoft.com/ado/2009/11/edm";
-                Assert.Equal(133, XDocument.Parse(edmx.ToString()).Descendants(csdl + "EntitySet").Count());
+                Assert.Equal(134, XDocument.Parse(edmx.ToString()).Descendants(csdl + "EntitySet").Count());
 
                 string name = "Corporate";
                 string sql = context.TravelGroups.Where(group => group.TravelGroupName == name).SelectMany(group => group.CardUsageTypes).ToString();

@@ -1,13 +1,10 @@
-using System.ComponentModel.DataAnnotations;
-
 namespace ProfileManager.Repository.Models
 {
     /// <summary>
-    /// The key is GenericFieldID alone, so each generic field can link to only one customer.
+    /// Links a generic field to the travel requests of a customer by CustomerID.
     /// </summary>
     public class GenericFieldTravelRequest
     {
-        [Key]
         public long GenericFieldID { get; set; }
         public long CustomerID { get; set; }
     }

@@ -138,6 +138,7 @@ namespace ProfileManager.Repository.Models
         public DbSet<GenericField> GenericFields { get; set; }
         public DbSet<GenericFieldCustomer> GenericFieldCustomer { get; set; }
         public DbSet<GenericFieldTraveller> GenericFieldTraveller { get; set; }
+        public DbSet<GenericFieldTravelRequest> GenericFieldTravelRequest { get; set; }
         public DbSet<GenericFieldDropDown> GenericFieldDropDowns { get; set; }
         public DbSet<HeaderTemplate> HeaderTemplates { get; set; }
         public DbSet<Hotel> Hotels { get; set; }
@@ -293,6 +294,7 @@ namespace ProfileManager.Repository.Models
             modelBuilder.Configurations.Add(new GenericFieldMap());
             modelBuilder.Configurations.Add(new GenericFieldCustomerMap());
             modelBuilder.Configurations.Add(new GenericFieldTravellerMap());
+            modelBuilder.Configurations.Add(new GenericFieldTravelRequestMap());
             modelBuilder.Configurations.Add(new GenericFieldDropDownMap());
             modelBuilder.Configurations.Add(new HeaderTemplateMap());
             modelBuilder.Configurations.Add(new HotelMap());
