@@ -76,13 +76,14 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                 {
                     // The setting's value is on the line after the one naming
                     // QuickCommandsConfigFile. For example, "    <value>C:\x\q.xml</value>"
-                    // becomes "C:\x\q.xml" once the tags are removed.
+                    // becomes "C:\x\q.xml" once the tags are removed, and an empty "<value />"
+                    // becomes "".
                     if (found)
                     {
                         line = line = line.Replace("</value>", "");
                         int charLocation = line.IndexOf("<value>", 0);
 
-                        line = line.Substring(charLocation, line.Length - charLocation);
+                        line = charLocation < 0 ? "" : line.Substring(charLocation, line.Length - charLocation);
                         line = line = line.Replace("<value>", "");
                         break;
                     }
@@ -230,9 +231,8 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                     return quickcommandsfile;
                 }
                 string DirName = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Travelport";
-                // When the configured value is a full path that does not exist, it is used
-                // unchanged as the search pattern.
-                string FileSearch = quickcommandsfile;
+                // When the configured full path does not exist, its file name is searched for.
+                string FileSearch = Path.GetFileName(quickcommandsfile);
                 string FoundFile = FindFiles(DirName, "Smartpoint", FileSearch);
                 if (string.IsNullOrEmpty(FoundFile))
                 {
@@ -349,6 +349,7 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
             RegistryKey BrowserKey = Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION");
 
             BrowserKey.SetValue("Synofen.AfterHours.Support.exe", unchecked((int)0x2AF8), RegistryValueKind.DWord); // Internet Explorer 11.
+            BrowserKey.Close();
 
 
             RegistryKey subKey64 = Registry.LocalMachine.CreateSubKey("Software\\Wow6432Node\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION"); 
@@ -372,16 +373,16 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                 return;
             }
                 // OK, Write the Command to the Quick Commands Trigger File!
-                if (System.IO.File.Exists(FileLocation.Replace("xml", "bak")))
+                if (System.IO.File.Exists(Path.ChangeExtension(FileLocation, "bak")))
                 {
-                    System.IO.File.Delete(FileLocation.Replace("xml", "bak"));
+                    System.IO.File.Delete(Path.ChangeExtension(FileLocation, "bak"));
                 }
                 // The original is copied to .bak and then deleted. The .bak copy becomes the only
                 // source that is read, and the writer below starts from an empty file.
-                System.IO.File.Copy(FileLocation, FileLocation.Replace("xml", "bak"));
+                System.IO.File.Copy(FileLocation, Path.ChangeExtension(FileLocation, "bak"));
                 System.IO.File.Delete(FileLocation);
 
-                StreamReader readFile = new StreamReader(FileLocation.Replace("xml", "bak"));
+                StreamReader readFile = new StreamReader(Path.ChangeExtension(FileLocation, "bak"));
                 StringBuilder outputString = new StringBuilder();
 
                 while ((QuickCommandsFile = readFile.ReadLine()) != null)

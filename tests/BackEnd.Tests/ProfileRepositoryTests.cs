@@ -45,6 +45,10 @@ namespace BackEnd.Tests
                 Assert.Contains("WHERE ([Extent1].[TravelGroupName] = @p__linq__0)", sql);
 
                 Assert.Contains("[Extent1].[Hotel Rate Codes] AS [Hotel Rate Codes]", context.BARS.Select(bar => bar.Hotel_Rate_Codes).ToString());
+
+                // A city row keeps its whole name.
+                context.rctys.Add(new rcty { CityCode = "LON", Name = "LONDON" });
+                Assert.Empty(context.GetValidationErrors());
             }
         }
 

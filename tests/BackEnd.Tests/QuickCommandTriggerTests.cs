@@ -16,6 +16,7 @@ namespace BackEnd.Tests
 
         public void Dispose() => Directory.Delete(root, true);
         string TriggerFile => Path.Combine(Home, "QuickCommandTriggers.xml");
+        string UserConfig => Path.Combine(Home, ".config/Travelport/Smartpoint.QuickCommands_1/user.config");
 
         /// <summary>Smartpoint as installed here: its version in the registry, its user.config and its trigger file.</summary>
         void Install(string version, bool userConfig = true, bool triggerFile = true)
@@ -65,6 +66,18 @@ namespace BackEnd.Tests
             Assert.Single(Regex.Matches(File.ReadAllText(TriggerFile), "#AHS"));
         }
 
+        [Fact]
+        public void KeepsATriggerFileWhoseExtensionIsInCapitals()
+        {
+            Install("7.1.2");
+            File.WriteAllText(UserConfig, File.ReadAllText(UserConfig).Replace(".xml", ".XML"));
+            File.Move(TriggerFile, Path.ChangeExtension(TriggerFile, "XML"));
+
+            Assert.Contains("Complete!", Run());
+            Assert.Contains("<RegExp>#AHS</RegExp>", File.ReadAllText(Path.ChangeExtension(TriggerFile, "XML")));
+            Assert.Equal(Triggers, File.ReadAllText(Path.Combine(Home, "QuickCommandTriggers.bak")));
+        }
+
         [Theory]
         [InlineData("3.0.1", "<FavoriteMenu>0</FavoriteMenu>", "<UseChromeBrowser>")]
         [InlineData("7.0.0", "<RefreshPnrViewerAfter>True</RefreshPnrViewerAfter>", null)]
@@ -110,6 +123,11 @@ namespace BackEnd.Tests
 
             Install("7.1.2");
             File.Delete(TriggerFile);
+            Assert.Contains("QuickCommandsTriggers File could not be found.", Run());
+
+            // An empty setting is written as "<value />".
+            Install("7.1.2");
+            File.WriteAllText(UserConfig, File.ReadAllText(UserConfig).Replace("<value>" + TriggerFile + "</value>", "<value />"));
             Assert.Contains("QuickCommandsTriggers File could not be found.", Run());
         }
     }

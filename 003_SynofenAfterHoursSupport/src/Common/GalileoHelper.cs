@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -186,7 +187,7 @@ namespace Synofen.AfterHours.Support.Common
                         }
                         else
                         {
-                            if (CVV.ToUpper() == "TRUE")
+                            if (CVV.Trim().All(char.IsDigit))
                             {
                                 query = query.Replace("[CVV]", @"/CS-" + CVV.Trim());
                             }

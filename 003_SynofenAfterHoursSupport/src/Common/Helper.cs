@@ -154,7 +154,7 @@ namespace Synofen.AfterHours.Support.Common
             }
             catch (Exception ex)
             {
-                throw ex.InnerException;
+                throw ex.InnerException ?? ex;
             }
         }
 

@@ -20,10 +20,8 @@ namespace ProfileManager.Repository.Models.Mapping
             this.Property(t => t.Synonym)
                 .HasMaxLength(1);
 
-            // Name is capped at 4 characters, so it is a short key part rather than a full city
-            // name.
             this.Property(t => t.Name)
-                .HasMaxLength(4);
+                .HasMaxLength(40);
 
             this.Property(t => t.CountryCode)
                 .HasMaxLength(2);
