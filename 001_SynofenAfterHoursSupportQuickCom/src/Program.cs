@@ -80,11 +80,11 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                     // becomes "".
                     if (found)
                     {
-                        line = line = line.Replace("</value>", "");
+                        line = line.Replace("</value>", "");
                         int charLocation = line.IndexOf("<value>", 0);
 
                         line = charLocation < 0 ? "" : line.Substring(charLocation, line.Length - charLocation);
-                        line = line = line.Replace("<value>", "");
+                        line = line.Replace("<value>", "");
                         break;
                     }
 
@@ -96,7 +96,7 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
 
               AddCommand("PM After Hours Support", "#AHS", "", smartpointversion, line, oldversion);
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
                 throw;
             }
@@ -109,9 +109,8 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
         /// </summary>
         public static string GetSmartPointVersion(string osVersion)
         {
-            string registrykeytofind = "CurrentVersion";
+            string registrykeytofind = "Version";
             string registrylocation = "SOFTWARE\\Wow6432Node\\Travelport\\Smartpoint";
-            registrykeytofind = "Version";
             string tmpVersion = GetKeyValue(registrylocation, registrykeytofind);
             if(!string.IsNullOrEmpty(tmpVersion))
             {
@@ -119,7 +118,6 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
             } else
             {
                 registrylocation = "SOFTWARE\\Travelport\\Smartpoint";
-                registrykeytofind = "Version";
                 return GetKeyValue(registrylocation, registrykeytofind); 
             }
         }
@@ -165,11 +163,10 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                     if (strdir.Contains(sDirMatch))
                     {
                         string[] dirfiles = System.IO.Directory.GetFiles(strdir, sFileMatch);
-                        // Returns on the first iteration. Any further matches in the folder are
-                        // ignored.
-                        for (int i = 0; i < dirfiles.Length; i++)
+                        // Any further matches in the folder are ignored.
+                        if (dirfiles.Length > 0)
                         {
-                            return dirfiles[i];
+                            return dirfiles[0];
                         }
                     }
                 } 
@@ -218,7 +215,7 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                     return "";
 
                 }
-                catch (System.Exception e)
+                catch (System.Exception)
                 {
 
                     return "";
@@ -348,14 +345,13 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
             // matched by process name rather than by path.
             RegistryKey BrowserKey = Registry.LocalMachine.CreateSubKey("Software\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION");
 
-            BrowserKey.SetValue("Synofen.AfterHours.Support.exe", unchecked((int)0x2AF8), RegistryValueKind.DWord); // Internet Explorer 11.
+            BrowserKey.SetValue("Synofen.AfterHours.Support.exe", 11000, RegistryValueKind.DWord); // Internet Explorer 11.
             BrowserKey.Close();
 
 
-            RegistryKey subKey64 = Registry.LocalMachine.CreateSubKey("Software\\Wow6432Node\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION"); 
-            subKey64.SetValue("Synofen.AfterHours.Support.exe", unchecked((int)0x2AF8), RegistryValueKind.DWord); // Internet Explorer 11.
-            subKey64.Close();
-            return;
+            RegistryKey Wow6432BrowserKey = Registry.LocalMachine.CreateSubKey("Software\\Wow6432Node\\Microsoft\\Internet Explorer\\Main\\FeatureControl\\FEATURE_BROWSER_EMULATION"); 
+            Wow6432BrowserKey.SetValue("Synofen.AfterHours.Support.exe", 11000, RegistryValueKind.DWord); // Internet Explorer 11.
+            Wow6432BrowserKey.Close();
         }
 
         public static void AddCommand(string CommandName, string RegExp, string Parameters, string Version,string QuickCommandsFile,bool isSmartPointOLD)
@@ -384,19 +380,20 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
 
                 StreamReader readFile = new StreamReader(Path.ChangeExtension(FileLocation, "bak"));
                 StringBuilder outputString = new StringBuilder();
+                string line;
 
-                while ((QuickCommandsFile = readFile.ReadLine()) != null)
+                while ((line = readFile.ReadLine()) != null)
                 {
                     // Lines belonging to an existing command with this name, in either quote
                     // style, are dropped until its closing </Command>. The new block is written in
                     // its place, so running the tool again replaces the entry instead of adding a
                     // second one.
-                    if (QuickCommandsFile.Contains("<Command Name=\"" + CommandName + "\">") || QuickCommandsFile.Contains("<Command Name='" + CommandName + "'>") || CommandWrite == false)
+                    if (line.Contains("<Command Name=\"" + CommandName + "\">") || line.Contains("<Command Name='" + CommandName + "'>") || CommandWrite == false)
                     {
                         CommandWrite = false;
                         // Lines up to and including the old </Command> are skipped. The
                         // replacement is appended only once the whole old block has been consumed.
-                        if (QuickCommandsFile.Contains("</Command>"))
+                        if (line.Contains("</Command>"))
                         {
                             CommandWrite = true;
                             if (isSmartPointOLD)
@@ -418,7 +415,6 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                                 }
                                
                             }
-                            CommandWrite = true;
                             Commandwritten = true;
                         }
 
@@ -426,7 +422,7 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                     }
                 // No entry with this name was found before the root closing tag, so the new block
                 // goes just ahead of it and the file stays well formed.
-                if (QuickCommandsFile.Contains("</QuickCommands>") && !Commandwritten)
+                if (line.Contains("</QuickCommands>") && !Commandwritten)
                     {
                             Commandwritten = true;
                        
@@ -446,12 +442,12 @@ namespace Synofen.AfterHours.Support.QuickCommandTrigger
                             }
                         }
 
-                        outputString.Append(QuickCommandsFile);
+                        outputString.Append(line);
                             outputString.Append(Environment.NewLine);
                         continue;
                     }
 
-                    outputString.Append(QuickCommandsFile);
+                    outputString.Append(line);
                     outputString.Append(Environment.NewLine);
                 }
                 readFile.Close();
