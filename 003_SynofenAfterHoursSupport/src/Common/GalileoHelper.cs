@@ -10,14 +10,12 @@ namespace Synofen.AfterHours.Support.Common
     {
         public static string GetBookingFile()
         {
-            string result = string.Empty;
-
             string strquery = "<PNRBFManagement_47><PNRBFRetrieveMods><CurrentPNR/></PNRBFRetrieveMods><FareRedisplayMods><DisplayAction><Action>I</Action></DisplayAction></FareRedisplayMods></PNRBFManagement_47>";
             string strIdentity = GetIdentity();
 
             HostAccess.StructuredQuery query = (HostAccess.StructuredQuery)Activator.CreateInstance(
                 Marshal.GetTypeFromCLSID(new Guid("{C910EB2A-C4D0-42C2-9BE9-FE78C3E56093}")));
-            result = query.ExecuteXMLQueryDAA(strquery, strIdentity);
+            string result = query.ExecuteXMLQueryDAA(strquery, strIdentity);
 
             query = null;
 
@@ -26,8 +24,6 @@ namespace Synofen.AfterHours.Support.Common
 
         public static string GetBookingFileAHS()
         {
-            string result = string.Empty;
-
             //CF/Pricing Cache
             //GI/Delivery Information
             //HE/Hotel Content
@@ -41,7 +37,7 @@ namespace Synofen.AfterHours.Support.Common
 
             HostAccess.StructuredQuery query = (HostAccess.StructuredQuery)Activator.CreateInstance(
                 Marshal.GetTypeFromCLSID(new Guid("{C910EB2A-C4D0-42C2-9BE9-FE78C3E56093}")));
-            result = query.ExecuteXMLQueryDAA(strquery, strIdentity);
+            string result = query.ExecuteXMLQueryDAA(strquery, strIdentity);
 
             query = null;
 
@@ -50,8 +46,7 @@ namespace Synofen.AfterHours.Support.Common
 
         public static string GetIdentity()
         {
-            string result = @"<Application><VendorId>XMDL</VendorId><VendorType>G</VendorType><SourceId>GSAFPR</SourceId><SourceType>G</SourceType></Application><User><UserId></UserId><Pseudo></Pseudo></User>";
-            return result;
+            return @"<Application><VendorId>XMDL</VendorId><VendorType>G</VendorType><SourceId>GSAFPR</SourceId><SourceType>G</SourceType></Application><User><UserId></UserId><Pseudo></Pseudo></User>";
         }
         public static bool TerminalEntry(
             string GDSEntry, string SegmentNo,
@@ -94,7 +89,7 @@ namespace Synofen.AfterHours.Support.Common
                         }
                         else
                         {
-                            query = query.Replace("[*A123456]", @"*A" + AuthorisationCode.ToString().Trim());
+                            query = query.Replace("[*A123456]", @"*A" + AuthorisationCode.Trim());
                         }
 
                         if (string.IsNullOrEmpty(OrderNumber))
@@ -103,7 +98,7 @@ namespace Synofen.AfterHours.Support.Common
                         }
                         else
                         {
-                            query = query.Replace("[*C123456789012]", @"*C" + OrderNumber.ToString().Trim());
+                            query = query.Replace("[*C123456789012]", @"*C" + OrderNumber.Trim());
                         }
 
                         query = query.Replace("[CardType]", CardType);
@@ -227,7 +222,7 @@ namespace Synofen.AfterHours.Support.Common
                 return true;
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 TE = null;
                 

@@ -57,7 +57,7 @@ namespace Synofen.AfterHours.Support.Common
 
                 string sOutput = string.Empty;
                 bool isSignOnCode = false;
-                bool updateWebserive = false;
+                bool updateWebService = false;
 
                 //Check for the file path and create the folder if it doesn't exist
                 FileInfo fInfo = new FileInfo(initPath);
@@ -69,7 +69,7 @@ namespace Synofen.AfterHours.Support.Common
                 //Check for the file
                 if (!File.Exists(initPath))
                 {
-                    using (FileStream fs = File.Create(initPath)) ;
+                    File.Create(initPath).Dispose();
                 }
 
                 using (StreamReader initFile = File.OpenText(initPath))
@@ -88,7 +88,7 @@ namespace Synofen.AfterHours.Support.Common
                             if (values[1] != Period || values[2] != Version)
                             {
                                 sOutput += Signoncode.Trim() + "|" + Period.Trim() + "|" + Version.Trim();
-                                updateWebserive = true;
+                                updateWebService = true;
                             }
                             else
                             {
@@ -118,7 +118,7 @@ namespace Synofen.AfterHours.Support.Common
                         sOutput += "\n" + Signoncode.Trim() + "|" + Period.Trim() + "|" + Version.Trim();
                     }
 
-                    updateWebserive = true;
+                    updateWebService = true;
                 }
 
                 //Write out the new details
@@ -126,9 +126,9 @@ namespace Synofen.AfterHours.Support.Common
                 tw.Write(sOutput);
                 tw.Close();
 
-                return updateWebserive;
+                return updateWebService;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
